@@ -1,10 +1,10 @@
 namespace ZenriTra.OrchardCore.ContentStudio.ReferenceSite.Theme;
 
 using Microsoft.AspNetCore.Mvc;
-using OrchardCore.ContentFields.Fields;
-using OrchardCore.ContentManagement;
-using OrchardCore.Flows.Models;
-using OrchardCore.Media.Fields;
+using global::OrchardCore.ContentFields.Fields;
+using global::OrchardCore.ContentManagement;
+using global::OrchardCore.Flows.Models;
+using global::OrchardCore.Media.Fields;
 
 /// <summary>
 /// Reads fields from the part named after the content type, so a field attached to any other part

@@ -2,8 +2,8 @@ namespace ZenriTra.OrchardCore.ContentStudio.ReferenceSite.Theme;
 
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
-using OrchardCore.Modules;
-using OrchardCore.ResourceManagement;
+using global::OrchardCore.Modules;
+using global::OrchardCore.ResourceManagement;
 
 public sealed class ResourceManagementOptionsConfiguration : IConfigureOptions<ResourceManagementOptions>
 {

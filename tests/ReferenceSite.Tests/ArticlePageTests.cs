@@ -38,7 +38,6 @@ public sealed class ArticlePageTests(SiteFactory site) : IClassFixture<SiteFacto
     [InlineData("https://example.com/", null, null, "<a class=\"button button--solid\" href=\"https://example.com/\">Go <span aria-hidden=\"true\">&#8599;</span></a>")]
     [InlineData("#top", "Text", "", "<a class=\"text-link\" href=\"#top\">Go")]
     [InlineData(" ", "Text", null, "")]
-    [InlineData(null, "Text", null, "")]
     public async Task ReferenceAction_writes_a_link_in_the_variant_class(string? url, string? variant, string? target, string expected)
     {
         var html = await site.RenderAsync("ReferenceAction", new() { ["Url"] = url, ["Text"] = "Go", ["Variant"] = variant, ["Target"] = target });

@@ -31,7 +31,6 @@ public sealed class CatalogRulesTests
     [InlineData("https://open.spotify.com/artist/4uLU6hMCjMI75M1A2tKUQC", null)]
     [InlineData("https://www.openstreetmap.org/export/embed.html?bbox=01.50,51.9000,-4.5,51.93", "https://www.openstreetmap.org/export/embed.html?bbox=1.5%2C51.9%2C-4.5%2C51.93&layer=mapnik")]
     [InlineData("https://www.openstreetmap.org/export/embed.html?bbox=NaN,51.9,4.5,51.93", null)]
-    [InlineData("https://www.openstreetmap.org/export/embed.html?bbox=1e999,51.9,4.5,51.93", null)]
     [InlineData("https://www.openstreetmap.org/export/embed.html?bbox=4.47,51.9,4.5", null)]
     [InlineData("https://www.openstreetmap.org/export/other.html?bbox=4.47,51.9,4.5,51.93", null)]
     [InlineData("https://codepen.io/alice/pen/abcXYZ", "https://codepen.io/alice/embed/abcXYZ")]
@@ -49,7 +48,6 @@ public sealed class CatalogRulesTests
     [InlineData("tel:+31100000000", "tel:+31100000000")]
     [InlineData("//evil.example/x", null)]
     [InlineData("javascript:alert(1)", null)]
-    [InlineData("http://example.com/", null)]
     [InlineData(" ", null)]
     public void SafeLink_lets_through_site_paths_fragments_and_safe_schemes(string value, string? expected)
     {

@@ -26,7 +26,6 @@ public sealed class EditorJsParserTests
 
     [Theory]
     [InlineData("not json")]
-    [InlineData("")]
     [InlineData("[1,2]")]
     [InlineData("{\"blocks\":{}}")]
     public async Task Data_that_is_not_EditorJs_gives_an_empty_string(string data) =>

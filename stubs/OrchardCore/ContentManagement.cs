@@ -102,12 +102,7 @@ public interface IContentManager
 
 public static class OrchardHelperExtensions
 {
-    /// <summary>The items with these ids, in the store's order; only published ones for VersionOptions.Published.</summary>
-    public static Task<IEnumerable<ContentItem>> GetContentItemsByIdAsync(this IOrchardHelper orchard, IEnumerable<string> contentItemIds, VersionOptions options)
-    {
-        var ids = contentItemIds.ToHashSet();
-        var items = orchard.HttpContext.RequestServices.GetRequiredService<ContentStore>().Items
-            .Where(item => ids.Contains(item.ContentItemId) && (item.Published || options != VersionOptions.Published));
-        return Task.FromResult<IEnumerable<ContentItem>>(items.ToList());
-    }
+    public static Task<IEnumerable<ContentItem>> GetContentItemsByIdAsync(this IOrchardHelper orchard, IEnumerable<string> contentItemIds, VersionOptions options) =>
+        Task.FromResult<IEnumerable<ContentItem>>(orchard.HttpContext.RequestServices.GetRequiredService<ContentStore>()
+            .FindByIds(contentItemIds, options == VersionOptions.Published));
 }

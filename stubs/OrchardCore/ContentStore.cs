@@ -37,7 +37,17 @@ public sealed class ContentStore : IContentManager
     /// <summary>Each defined content type, with its stereotype or null.</summary>
     public Dictionary<string, string?> Types { get; } = [];
 
-    public List<ContentItem> Items { get; } = [];
+    private List<ContentItem> Items { get; } = [];
+
+    /// <summary>The items with these ids, in the store's order; only published ones when asked.</summary>
+    public List<ContentItem> FindByIds(IEnumerable<string> contentItemIds, bool publishedOnly)
+    {
+        var ids = contentItemIds.ToHashSet();
+        lock (Items)
+        {
+            return Items.Where(item => ids.Contains(item.ContentItemId) && (item.Published || !publishedOnly)).ToList();
+        }
+    }
 
     /// <summary>The published item at this path; for an empty path, the one marked as the home page.</summary>
     public ContentItem? FindByPath(string path)

@@ -97,7 +97,7 @@ public interface IContentManager
 
     Task<ContentValidateResult> ValidateAsync(ContentItem contentItem);
 
-    Task<bool> CreateAsync(ContentItem contentItem, VersionOptions options);
+    Task CreateAsync(ContentItem contentItem, VersionOptions options);
 }
 
 public static class OrchardHelperExtensions

@@ -70,7 +70,7 @@ public sealed class ContentStore : IContentManager
         Task.FromResult(new ContentValidateResult { Succeeded = Types.ContainsKey(contentItem.ContentType) });
 
     /// <summary>Keeps the item as a draft or published, and writes it to App_Data/Content/{id}.json.</summary>
-    public async Task<bool> CreateAsync(ContentItem contentItem, VersionOptions options)
+    public async Task CreateAsync(ContentItem contentItem, VersionOptions options)
     {
         contentItem.Published = options == VersionOptions.Published;
         if (contentItem.Published)
@@ -85,6 +85,5 @@ public sealed class ContentStore : IContentManager
 
         Directory.CreateDirectory(_folder);
         await File.WriteAllTextAsync(Path.Combine(_folder, contentItem.ContentItemId + ".json"), contentItem.Content.ToJsonString());
-        return true;
     }
 }

@@ -89,12 +89,14 @@ public sealed class ReferenceContactController : Controller
         });
 
         var validation = await _contentManager.ValidateAsync(submission);
-        // CreateAsync runs only when validation passed; either failure returns 503 rather than a
-        // redirect, so the visitor never sees "sent" for an unsaved message.
-        if (!validation.Succeeded || !await _contentManager.CreateAsync(submission, VersionOptions.Draft))
+        // CreateAsync runs only when validation passed; a failed validation returns 503 and a
+        // failed save throws, so the visitor never sees "sent" for an unsaved message.
+        if (!validation.Succeeded)
         {
             return StatusCode(StatusCodes.Status503ServiceUnavailable);
         }
+
+        await _contentManager.CreateAsync(submission, VersionOptions.Draft);
 
         return Redirect($"{destination}?contact=sent#catalog-contactform");
     }

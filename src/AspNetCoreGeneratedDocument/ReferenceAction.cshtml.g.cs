@@ -32,7 +32,7 @@ using Convert = System.Convert;
 
     var url = Convert.ToString(Model.Url);
     var text = Convert.ToString(Model.Text);
-    var style = Convert.ToString(Model.Target);
+    var target = Convert.ToString(Model.Target);
     var variant = Convert.ToString(Model.Variant);
 
     var variantClass = variant switch
@@ -75,7 +75,7 @@ WriteAttributeValue("", 626, url, 626, 4, false);
             BeginWriteAttribute("target", " target=\"", 631, "\"", 692, 1);
 #nullable restore
 #line (16,48)-(16,100) 30 "/Users/developer/Projects/OrchardCore.ContentStudio/Reference/src/ZenriTra.OrchardCore.ReferenceSite.Theme/Views/ReferenceAction.cshtml"
-WriteAttributeValue("", 640, String.IsNullOrWhiteSpace(style) ? null : style, 640, 52, false);
+WriteAttributeValue("", 640, String.IsNullOrWhiteSpace(target) ? null : target, 640, 52, false);
 
 #line default
 #line hidden

@@ -8,7 +8,7 @@ using OrchardCore.ContentManagement;
 namespace ZenriTra.OrchardCore.ContentStudio.ReferenceSite.Theme.Controllers;
 
 /// <summary>
-/// Receives submissions from the ReferenceContactPart Razor partial.
+/// Receives submissions from the contact form of the ReferenceContactFormBlock.
 ///
 /// A custom POST controller (rather than an Orchard managed content form) lets the
 /// block own its markup — templateable like every other block — while the submission

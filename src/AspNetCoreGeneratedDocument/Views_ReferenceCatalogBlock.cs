@@ -63,15 +63,14 @@ namespace AspNetCoreGeneratedDocument
   
     // Model is read dynamically. Only its ContentItem member is used, and it is cast to
     // ContentItem so the rest of the page works with typed calls.
-    var block = (dynamic)Model!;
-    var contentItem = (ContentItem)block.ContentItem;
+    var contentItem = (ContentItem)Model.ContentItem;
     // Items are read once for every block type, including the single-item layouts that never loop
     // over them.
     var items = ReferenceSite.Theme.ReferenceCatalog.Items(contentItem);
     var heading = ReferenceSite.Theme.ReferenceCatalog.Text(contentItem, "Heading");
     var anchor = ReferenceSite.Theme.ReferenceCatalog.Anchor(contentItem);
     string suffix;
-    string description;
+    string leadHtml;
     string lead;
 
     #line default
@@ -100,7 +99,7 @@ namespace AspNetCoreGeneratedDocument
          // Both values come from the same "Lead" field, one as markup through Html and one as
          // plain text through Text. The two blocks below are tested separately, each on whether
          // its own value has non-whitespace content.
-         description = ReferenceSite.Theme.ReferenceCatalog.Html(contentItem, "Lead"); lead = ReferenceSite.Theme.ReferenceCatalog.Text(contentItem, "Lead"); 
+         leadHtml = ReferenceSite.Theme.ReferenceCatalog.Html(contentItem, "Lead"); lead = ReferenceSite.Theme.ReferenceCatalog.Text(contentItem, "Lead"); 
 
     #line default
     #line hidden
@@ -128,9 +127,8 @@ WriteAttributeValue("", 573, anchor, 573, 7, false);
     WriteAttributeValue("", 589, "section", 589, 7, true);
 #nullable restore
 #line 17 "D:/Projects/OrchardCore.ContentStudio.ReferenceSite/Views/ReferenceCatalogBlock.cshtml"
-// Tone may return null. Razor then drops it together with its separating space. A toned logo strip
-// reads "section <tone> catalog-block catalog-block--logostrip", and an untoned one "section
-// catalog-block catalog-block--logostrip".
+// Tone always gives a class, "section--paper" when none is set, so a logo strip reads
+// "section <tone> catalog-block catalog-block--logostrip".
 WriteAttributeValue(" ", 596, ReferenceSite.Theme.ReferenceCatalog.Tone(contentItem),597,28,false);
 
 #line default
@@ -227,7 +225,7 @@ WriteAttributeValue("", 655, suffix, 655, 5, false);
 #nullable disable
 #nullable restore
 #line 26 "D:/Projects/OrchardCore.ContentStudio.ReferenceSite/Views/ReferenceCatalogBlock.cshtml"
-             if (!String.IsNullOrWhiteSpace(description))
+             if (!String.IsNullOrWhiteSpace(leadHtml))
             {
 
 #line default
@@ -239,7 +237,7 @@ WriteAttributeValue("", 655, suffix, 655, 5, false);
                                           // Html.Raw emits the Lead markup unchanged inside the
                                           // rich-text wrapper. The plain lead in the next block is
                                           // encoded instead.
-                                          Write(Html.Raw(description));
+                                          Write(Html.Raw(leadHtml));
 
 #line default
 #line hidden
